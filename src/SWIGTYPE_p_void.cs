@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ZenvoLin.Native {
+
+/// <summary>
+/// Opaque wrapper around an untyped native pointer; managed code holds and passes it, never reads it.
+/// </summary>
+public class SWIGTYPE_p_void {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_void(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_void obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
