@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace ZenvoLin.Native {
 
-using System;
-using System.Runtime.InteropServices;
-
 public class switch_srtp_crypto_suite_t : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
