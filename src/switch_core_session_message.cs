@@ -120,8 +120,7 @@ namespace ZenvoLin.Native {
                 global::System.IntPtr cPtr = zenvolinPINVOKE.switch_core_session_message_pointer_arg_get(swigCPtr);
                 // A zero pointer comes back as null. Otherwise the wrapper is created with the
                 // ownership flag false, so disposing it does not free what the message points to.
-                SWIGTYPE_p_void ret = (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
-                return ret;
+                return (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
             } 
         }
         
@@ -173,8 +172,7 @@ namespace ZenvoLin.Native {
             } 
             get {
                 global::System.IntPtr cPtr = zenvolinPINVOKE.switch_core_session_message_pointer_reply_get(swigCPtr);
-                SWIGTYPE_p_void ret = (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
-                return ret;
+                return (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
             } 
         }
         
@@ -232,8 +230,7 @@ namespace ZenvoLin.Native {
             } 
             get {
                 global::System.IntPtr cPtr = zenvolinPINVOKE.switch_core_session_message_string_array_arg_get(swigCPtr);
-                SWIGTYPE_p_p_char ret = (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_p_char(cPtr, false);
-                return ret;
+                return (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_p_char(cPtr, false);
             } 
         }
         

@@ -52,8 +52,7 @@ public class switch_json_api_interface : IDisposable {
       zenvolinPINVOKE.switch_json_api_interface_interface_name_set(swigCPtr, value);
     } 
     get {
-      string ret = zenvolinPINVOKE.switch_json_api_interface_interface_name_get(swigCPtr);
-      return ret;
+      return zenvolinPINVOKE.switch_json_api_interface_interface_name_get(swigCPtr);
     } 
   }
 
@@ -62,8 +61,7 @@ public class switch_json_api_interface : IDisposable {
       zenvolinPINVOKE.switch_json_api_interface_desc_set(swigCPtr, value);
     } 
     get {
-      string ret = zenvolinPINVOKE.switch_json_api_interface_desc_get(swigCPtr);
-      return ret;
+      return zenvolinPINVOKE.switch_json_api_interface_desc_get(swigCPtr);
     } 
   }
 
@@ -75,8 +73,7 @@ public class switch_json_api_interface : IDisposable {
       IntPtr cPtr = zenvolinPINVOKE.switch_json_api_interface_function_get(swigCPtr);
       // The returned handler wrapper does not own the native pointer; a zero pointer comes back as
       // null.
-      SWIGTYPE_p_f_p_q_const__cJSON_p_switch_core_session_p_p_cJSON__switch_status_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_f_p_q_const__cJSON_p_switch_core_session_p_p_cJSON__switch_status_t(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_f_p_q_const__cJSON_p_switch_core_session_p_p_cJSON__switch_status_t(cPtr, false);
     } 
   }
 
@@ -85,8 +82,7 @@ public class switch_json_api_interface : IDisposable {
       zenvolinPINVOKE.switch_json_api_interface_syntax_set(swigCPtr, value);
     } 
     get {
-      string ret = zenvolinPINVOKE.switch_json_api_interface_syntax_get(swigCPtr);
-      return ret;
+      return zenvolinPINVOKE.switch_json_api_interface_syntax_get(swigCPtr);
     } 
   }
 
@@ -96,8 +92,7 @@ public class switch_json_api_interface : IDisposable {
     } 
     get {
       IntPtr cPtr = zenvolinPINVOKE.switch_json_api_interface_rwlock_get(swigCPtr);
-      SWIGTYPE_p_switch_thread_rwlock_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_switch_thread_rwlock_t(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_switch_thread_rwlock_t(cPtr, false);
     } 
   }
 
@@ -106,8 +101,7 @@ public class switch_json_api_interface : IDisposable {
       zenvolinPINVOKE.switch_json_api_interface_refs_set(swigCPtr, value);
     } 
     get {
-      int ret = zenvolinPINVOKE.switch_json_api_interface_refs_get(swigCPtr);
-      return ret;
+      return zenvolinPINVOKE.switch_json_api_interface_refs_get(swigCPtr);
     } 
   }
 
@@ -117,8 +111,7 @@ public class switch_json_api_interface : IDisposable {
     } 
     get {
       IntPtr cPtr = zenvolinPINVOKE.switch_json_api_interface_reflock_get(swigCPtr);
-      SWIGTYPE_p_switch_mutex_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_switch_mutex_t(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_switch_mutex_t(cPtr, false);
     } 
   }
 
@@ -129,8 +122,7 @@ public class switch_json_api_interface : IDisposable {
     get {
       IntPtr cPtr = zenvolinPINVOKE.switch_json_api_interface_parent_get(swigCPtr);
       // The parent module is borrowed, so disposing this wrapper never frees the module record.
-      switch_loadable_module_interface ret = (cPtr == IntPtr.Zero) ? null : new switch_loadable_module_interface(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new switch_loadable_module_interface(cPtr, false);
     } 
   }
 
@@ -142,8 +134,7 @@ public class switch_json_api_interface : IDisposable {
     // the same native record.
     get {
       IntPtr cPtr = zenvolinPINVOKE.switch_json_api_interface_next_get(swigCPtr);
-      switch_json_api_interface ret = (cPtr == IntPtr.Zero) ? null : new switch_json_api_interface(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new switch_json_api_interface(cPtr, false);
     } 
   }
 
